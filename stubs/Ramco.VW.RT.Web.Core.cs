@@ -1,6 +1,5 @@
 // Stand-in for the screen runtime: the screen and session contract that the callouts implement
 // or are handed. Only the members that the callouts declare or call are here.
-using System;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
 
