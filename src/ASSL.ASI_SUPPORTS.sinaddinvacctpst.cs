@@ -39,10 +39,9 @@ public string GetDataItem(string sLinkID, string sDataItemName, long nInstance )
 	
 	try
 	{
-		string sValueToReturn = "";
 
 	
-	return sValueToReturn;
+	return "";
 	}	
 	catch(Exception exx)
 	{
@@ -91,11 +90,10 @@ public IGlobalVariable GetVariable(string sVariable )
 	try
 	{
 	
-	IGlobalVariable GBV = null;
 
 	
 
-	return GBV;
+	return null;
 	}
 	catch(Exception exx)
 	{
@@ -111,10 +109,9 @@ public bool PerformTask(string sControlID, string sEventName, string sEventDetai
 	sTargetURL ="";
 	try
 	{
-		bool bServiceResult = true;
 
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -130,11 +127,10 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName )
 	{
 		// The default instance count is 1, not 0, so a single-instance data item still gets read
 		// once.
-		long nInstance = 1;
 	
 
 	
-	return nInstance;
+	return 1;
 	}
 	catch(Exception exx)
 	{
@@ -148,11 +144,10 @@ public bool PreProcess1()
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -166,11 +161,10 @@ public bool PreProcess2()
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -184,11 +178,10 @@ public bool PreProcess3()
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -252,11 +245,10 @@ public string GetDisplayURL(string sTabName )
 	
 	try
 	{
-		string sDisplayScreenURI = "";
 
 	
 
-	return sDisplayScreenURI;
+	return "";
 	}
 	catch(Exception exx)
 	{
@@ -287,11 +279,10 @@ public object GetContextValue(string sContextName )
 	try
 	{
 		// Unlike the GetContextValue_* hooks, which return null, this returns a boxed true.
-		object sum = (true);
 	
 	
 
-	return sum;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -305,11 +296,10 @@ public bool Constructor_Start(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -324,11 +314,10 @@ public bool Constructor_Start(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -341,11 +330,10 @@ public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htConte
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -358,11 +346,10 @@ public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -375,11 +362,10 @@ public bool Constructor_After_InitializeControls(ref Dictionary<string, object> 
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -392,11 +378,10 @@ public bool Constructor_After_InitializeControls(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -409,11 +394,10 @@ public bool Constructor_End(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -426,11 +410,10 @@ public bool Constructor_End(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -865,12 +848,11 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
 	
 	try
 	{
-		string sValueToReturn = "";
 	
 	
 
 	
-	return sValueToReturn;
+	return "";
 	}
 	
 	catch(Exception exx)
@@ -886,12 +868,11 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
 	
 	try
 	{
-		string sValueToReturn = "";
 	
 	
 
 	
-	return sValueToReturn;
+	return "";
 	}
 	catch(Exception exx)
 	{
@@ -905,12 +886,11 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
 	
 	try
 	{
-		string sValueToReturn = "";
 	
 	
 
 	
-	return sValueToReturn;
+	return "";
 	}
 	catch(Exception exx)
 	{
@@ -924,12 +904,11 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
 	
 	try
 	{
-		string sValueToReturn = "";
 	
 	
 
 	
-	return sValueToReturn;
+	return "";
 	}
 	catch(Exception exx)
 	{
@@ -943,10 +922,9 @@ public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, 
 	
 	try
 	{
-		string sValueToReturn = "";
 
 	
-	return sValueToReturn;
+	return "";
 	}
 	catch(Exception exx1)
 	{
@@ -960,10 +938,9 @@ public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, 
 	
 	try
 	{
-		string sValueToReturn = "";
 
 	
-	return sValueToReturn;
+	return "";
 	}
 	catch(Exception exx1)
 	{
@@ -977,12 +954,11 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
 	
 	try
 	{
-		long nInstance = 1;
 	
 	
 
 	
-	return nInstance;
+	return 1;
 	}
 	
 	catch(Exception exx)
@@ -998,12 +974,11 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
 	
 	try
 	{
-		long nInstance = 1;
 	
 	
 
 	
-	return nInstance;
+	return 1;
 	}
 	catch(Exception exx)
 	{
@@ -1017,11 +992,10 @@ public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemNam
 	
 	try
 	{
-		long nInstance = 1;
 	
 
 	
-	return nInstance;
+	return 1;
 	}
 	catch(Exception exx)
 	{
@@ -1035,11 +1009,10 @@ public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemNam
 	
 	try
 	{
-		long nInstance = 1;
 	
 
 	
-	return nInstance;
+	return 1;
 	}
 	catch(Exception exx)
 	{
@@ -1053,10 +1026,9 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 	
 	try
 	{
-		long nInstance = 1;
 
 	
-	return nInstance;
+	return 1;
 	}
 	catch(Exception exx1)
 	{
@@ -1070,10 +1042,9 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 	
 	try
 	{
-		long nInstance = 1;
 
 	
-	return nInstance;
+	return 1;
 	}
 	catch(Exception exx1)
 	{
@@ -1184,15 +1155,12 @@ public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, re
 } 
 public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems )
 {
-	// Declared outside the try so the variable is in scope across the whole method, and it starts
-	// as null.
-	IGlobalVariable GBV=null;
 	try
 	{
 	
 
 	
-	return GBV;
+	return null;
 	}
 	catch(Exception exx)
 	{
@@ -1203,13 +1171,12 @@ public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, 
 } 
 public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems )
 {
-	IGlobalVariable GBV=null;
 	try
 	{
 	
 
 	
-	return GBV;
+	return null;
 	}
 	catch(Exception exx)
 	{
@@ -1224,9 +1191,8 @@ public bool PerformTask_Start(string sControlID, string sEventName, string sEven
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 	
-		return bServiceResult;
+		return true;
 	}
 	catch(Exception exx)
 	{
@@ -1242,9 +1208,8 @@ public bool PerformTask_Start(string sControlID, string sEventName, string sEven
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 	
-		return bServiceResult;
+		return true;
 	}
 	catch(Exception exx)
 	{
@@ -1259,10 +1224,9 @@ public bool PerformTask_After_Context(string sControlID, string sEventName, stri
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 	
 
-		return bServiceResult;
+		return true;
 	}
 	catch(Exception exx)
 	{
@@ -1277,10 +1241,9 @@ public bool PerformTask_After_Context(string sControlID, string sEventName, stri
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 	
 
-		return bServiceResult;
+		return true;
 	}
 	catch(Exception exx)
 	{
@@ -1295,10 +1258,9 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 	
 
-		return bServiceResult;
+		return true;
 	}
 	catch(Exception exx)
 	{
@@ -1313,10 +1275,9 @@ public bool PerformTask_Before_ExecuteService(string sControlID, string sEventNa
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 	
 
-		return bServiceResult;
+		return true;
 	}
 	catch(Exception exx)
 	{
@@ -1407,9 +1368,8 @@ public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEv
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1424,9 +1384,8 @@ public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEv
 	sTargetURL = "";
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1563,11 +1522,10 @@ public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1581,11 +1539,10 @@ public bool PreProcess1_Start(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1599,11 +1556,10 @@ public bool PreProcess1_End(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1617,11 +1573,10 @@ public bool PreProcess1_End(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1635,9 +1590,8 @@ public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, r
 	
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1651,9 +1605,8 @@ public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex )
 	
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1667,11 +1620,10 @@ public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1685,11 +1637,10 @@ public bool PreProcess2_Start(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1707,11 +1658,10 @@ public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htCo
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1725,11 +1675,10 @@ public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1743,11 +1692,10 @@ public bool PreProcess2_End(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1761,11 +1709,10 @@ public bool PreProcess2_End(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1779,9 +1726,8 @@ public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, r
 	
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1795,9 +1741,8 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex )
 	
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1811,11 +1756,10 @@ public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1829,11 +1773,10 @@ public bool PreProcess3_Start(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1847,11 +1790,10 @@ public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htCo
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1865,11 +1807,10 @@ public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1883,11 +1824,10 @@ public bool PreProcess3_End(ref Dictionary<string, object> htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1901,11 +1841,10 @@ public bool PreProcess3_End(ref Hashtable htContextItems  )
 	
 	try
 	{
-		bool bServiceResult = true;
 
 	
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx)
 	{
@@ -1919,9 +1858,8 @@ public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, r
 	
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1935,9 +1873,8 @@ public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex )
 	
 	try
 	{
-		bool bServiceResult = true;
 
-	return bServiceResult;
+	return true;
 	}
 	catch(Exception exx1)
 	{
@@ -1951,11 +1888,10 @@ public object GetContextValue_Start(ref string sContextName, ref Dictionary<stri
 	
 	try
 	{
-		object sum = null;
 	
 	
 
-	return sum;
+	return null;
 	}
 	
 	catch(Exception exx)
@@ -1971,11 +1907,10 @@ public object GetContextValue_Start(ref string sContextName, ref Hashtable htCon
 	
 	try
 	{
-		object sum = null;
 	
 	
 
-	return sum;
+	return null;
 	}
 	catch(Exception exx)
 	{
@@ -1989,11 +1924,10 @@ public object GetContextValue_End(ref string sContextName, ref Dictionary<string
 	
 	try
 	{
-		object sum = null;
 	
 	
 
-	return sum;
+	return null;
 	}
 	catch(Exception exx)
 	{
@@ -2007,11 +1941,10 @@ public object GetContextValue_End(ref string sContextName, ref Hashtable htConte
 	
 	try
 	{
-		object sum = null;
 	
 	
 
-	return sum;
+	return null;
 	}
 	catch(Exception exx)
 	{
@@ -2025,9 +1958,8 @@ public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<st
 	
 	try
 	{
-		object sum = null;
 
-	return sum;
+	return null;
 	}
 	catch(Exception exx1)
 	{
@@ -2041,9 +1973,8 @@ public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htC
 	
 	try
 	{
-		object sum = null;
 
-	return sum;
+	return null;
 	}
 	catch(Exception exx1)
 	{
@@ -2295,10 +2226,9 @@ public string GetDisplayURL_Start(ref string sTabName )
 	
 	try
 	{
-		string sDisplayScreenURI = "";
 	
 
-	return sDisplayScreenURI;
+	return "";
 	}
 	
 	catch(Exception exx)
@@ -2313,11 +2243,10 @@ public string GetDisplayURL_End(ref string sTabName )
 	
 	try
 	{
-		string sDisplayScreenURI = "";
 
 	
 
-	return sDisplayScreenURI;
+	return "";
 	}
 	
 	catch(Exception exx)
@@ -2332,11 +2261,10 @@ public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex )
 	
 	try
 	{
-		string sDisplayScreenURI = "";
 
 	
 
-	return sDisplayScreenURI;
+	return "";
 	}
 	catch(Exception exx1)
 	{
@@ -2353,10 +2281,9 @@ public bool ExecuteService_Start(ref string sServiceName )
 	
 	try
 	{
-		bool bServiceResult = true;
 	
 
-	return bServiceResult;	
+	return true;	
 	}
 	
 	catch(Exception exx)
@@ -2371,10 +2298,9 @@ public bool ExecuteService_End(ref string sServiceName )
 	
 	try
 	{
-		bool bServiceResult = true;
 	
 
-	return bServiceResult;	
+	return true;	
 	}
 	
 	catch(Exception exx)
@@ -2389,10 +2315,9 @@ public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex )
 	
 	try
 	{
-		bool bServiceResult = true;
 	
 
-	return bServiceResult;	
+	return true;	
 	}
 	catch(Exception exx1)
 	{

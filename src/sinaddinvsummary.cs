@@ -149,8 +149,7 @@ namespace sinaddinv_
         {
             // The out parameter is set to an empty URL before the try, because C# requires it to
             // be assigned on every exit, including the rethrow path.
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
                       
             try
             {
@@ -1149,8 +1148,7 @@ namespace sinaddinv_
         {
             // The out parameter is set before the try so that it is assigned on every path,
             // including the catch that returns false. Without this the method would not compile.
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1165,8 +1163,7 @@ namespace sinaddinv_
 
         public bool PerformTask_Start(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable htContextItems)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1185,8 +1182,7 @@ namespace sinaddinv_
         /// </summary>
         public bool PerformTask_After_Context(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1201,8 +1197,7 @@ namespace sinaddinv_
 
         public bool PerformTask_After_Context(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1220,8 +1215,7 @@ namespace sinaddinv_
         /// </summary>
         public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1236,8 +1230,7 @@ namespace sinaddinv_
 
         public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1256,8 +1249,7 @@ namespace sinaddinv_
         /// </summary>
         public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1272,8 +1264,7 @@ namespace sinaddinv_
 
         public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1291,8 +1282,7 @@ namespace sinaddinv_
         /// </summary>
         public bool PerformTask_End(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1307,8 +1297,7 @@ namespace sinaddinv_
 
         public bool PerformTask_End(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1326,8 +1315,7 @@ namespace sinaddinv_
         /// </summary>
         public bool PerformTask_ErrHdlr(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;
@@ -1342,8 +1330,7 @@ namespace sinaddinv_
 
         public bool PerformTask_ErrHdlr(String sControlID, String sEventName, String sEventDetails, out String sTargetURL, ref Hashtable htContextItems, ref System.Exception ex)
         {
-            string wsURL = "";
-            sTargetURL = wsURL;
+            sTargetURL = "";
             try
             {
                 return true;

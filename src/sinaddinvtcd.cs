@@ -27,9 +27,7 @@ public class sinaddinvtcd : IILBO, IContext, IIlboCallOut
         {
             #region TCD_BLOCK_START
 
-            IControl icontrol = null;
-
-            return icontrol;
+            return null;
 
             #endregion
         }
@@ -142,8 +140,7 @@ public class sinaddinvtcd : IILBO, IContext, IIlboCallOut
 
             // One instance is reported for every link and data item. A non-grid item has exactly
             // one row, which matches this.
-            int nInstance = 1;
-            return nInstance;
+            return 1;
             #endregion
         }
         catch (Exception e)
