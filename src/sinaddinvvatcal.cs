@@ -61,9 +61,9 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                // string.Concat over an object array calls ToString on each element, so nInstance
-                // is formatted as a number and null names become empty text.
-                FillMessageObject(string.Concat(new object[] { "ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                // The concatenation calls ToString on each value, so nInstance is formatted as a
+                // number and null names become empty text.
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -78,7 +78,7 @@ namespace sinaddinv_
             { }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", ex.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -721,7 +721,7 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                FillMessageObject("sinaddinvvatcal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -734,7 +734,7 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                FillMessageObject("sinaddinvvatcal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -747,7 +747,7 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                FillMessageObject("sinaddinvvatcal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -760,7 +760,7 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                FillMessageObject("sinaddinvvatcal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -773,7 +773,7 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                FillMessageObject("sinaddinvvatcal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -786,7 +786,7 @@ namespace sinaddinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", ex.Message);
+                FillMessageObject("sinaddinvvatcal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -883,7 +883,7 @@ namespace sinaddinv_
             { }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", ex.Message);
+                FillMessageObject("sinaddinvvatcal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -894,7 +894,7 @@ namespace sinaddinv_
             { }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", ex.Message);
+                FillMessageObject("sinaddinvvatcal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -905,7 +905,7 @@ namespace sinaddinv_
             { }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", ex.Message);
+                FillMessageObject("sinaddinvvatcal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -916,7 +916,7 @@ namespace sinaddinv_
             { }
             catch (Exception ex)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", ex.Message);
+                FillMessageObject("sinaddinvvatcal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -931,7 +931,7 @@ namespace sinaddinv_
             { }
             catch (Exception exx)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exx.Message);
+                FillMessageObject("sinaddinvvatcal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -942,7 +942,7 @@ namespace sinaddinv_
             { }
             catch (Exception exx)
             {
-                FillMessageObject(string.Concat(new object[] { "sinaddinvvatcal : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exx.Message);
+                FillMessageObject("sinaddinvvatcal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
