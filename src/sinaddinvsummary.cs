@@ -129,11 +129,11 @@ namespace sinaddinv_
                 // No global variables are exposed; every name yields null.
                 return null;
             }
-            catch (Exception GEex)
+            catch (Exception GVex)
             {
-                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", GEex.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", GVex.Message);
 
-                throw new Exception(GEex.Message, GEex);
+                throw new Exception(GVex.Message, GVex);
             }
         }
 
@@ -331,13 +331,13 @@ namespace sinaddinv_
             {
                  
             }
-            catch (Exception CGVEx)
+            catch (Exception SCVex)
             {
                 // sContextValue is concatenated as an object, so it is logged through its
                 // ToString(), and a null value shows as nothing.
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", CGVEx.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", SCVex.Message);
 
-                throw new Exception(CGVEx.Message, CGVEx);
+                throw new Exception(SCVex.Message, SCVex);
             }
         }
 
@@ -1115,11 +1115,11 @@ namespace sinaddinv_
             {
                 return null;
             }
-            catch (Exception GEex)
+            catch (Exception GVex)
             {
-                FillMessageObject("sinaddinvsummary : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", GEex.Message);
+                FillMessageObject("sinaddinvsummary : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", GVex.Message);
 
-                throw new Exception(GEex.Message, GEex);
+                throw new Exception(GVex.Message, GVex);
             }
         }
 
@@ -1129,11 +1129,11 @@ namespace sinaddinv_
             {
                 return null;
             }
-            catch (Exception GEex)
+            catch (Exception GVex)
             {
-                FillMessageObject("sinaddinvsummary : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", GEex.Message);
+                FillMessageObject("sinaddinvsummary : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", GVex.Message);
 
-                throw new Exception(GEex.Message, GEex);
+                throw new Exception(GVex.Message, GVex);
             }
         }
 

@@ -119,10 +119,10 @@ namespace sinaddinv_
                 // A true result accepts the task with its default outcome.
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
-                throw new Exception(oCdoerror.Message, oCdoerror);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -1067,9 +1067,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 // Returning false here ends the hook without an exception. The error text is
                 // already in the session message list by this point.
                 return false;
@@ -1087,9 +1087,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1110,9 +1110,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1129,9 +1129,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
 		}
@@ -1150,9 +1150,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1169,9 +1169,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
 		}
@@ -1192,9 +1192,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1211,9 +1211,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
 		}
@@ -1233,9 +1233,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1252,9 +1252,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
 		}
@@ -1273,9 +1273,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1291,9 +1291,9 @@ namespace sinaddinv_
                 }
                 return true;
             }
-            catch (Exception oCdoerror)
+            catch (Exception e)
             {
-                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oCdoerror.Message);
+                FillMessageObject("sinaddnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
