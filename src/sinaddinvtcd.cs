@@ -2467,7 +2467,6 @@ public class sinaddinvtcd : IILBO, IContext, IIlboCallOut
     }
 
    
-    #region LSkO
 
     public bool EndPerformTask_End(System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
     {
@@ -2494,7 +2493,6 @@ public class sinaddinvtcd : IILBO, IContext, IIlboCallOut
     }
 
     
-    #endregion
 
 
 
