@@ -1979,7 +1979,7 @@ namespace sinaddinv_
                 // ASP.NET request thread. Without an HTTP context or a session, the lookup throws,
                 // and the empty catch below drops the message.
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The empty fourth argument and the "5" are passed the same way for every hook in
                 // this class. Keep them identical if new hooks are added, so all messages from
                 // this extension are recorded alike.
